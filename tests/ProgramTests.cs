@@ -11,10 +11,13 @@ public class ProgramTests
 {
     private readonly StringWriter output = new StringWriter();
 
-    /// <summary>Runs Main, typing the age, Enter, the divisor and Enter; lines come back joined by "|".</summary>
+    /// <summary>
+    /// Runs Main, typing "hi", Enter, Enter, the age, Enter, the divisor and Enter; lines come
+    /// back joined by "|".
+    /// </summary>
     private string Run(string age = "12", string divisor = "5")
     {
-        Console.SetIn(new StringReader(age + "\n\n" + divisor + "\n\n"));
+        Console.SetIn(new StringReader("hi\n\n" + age + "\n\n" + divisor + "\n\n"));
         Console.SetOut(output);
         typeof(Animal).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
         return Output();
@@ -23,6 +26,15 @@ public class ProgramTests
     private string Output()
     {
         return output.ToString().Replace(Environment.NewLine, "|");
+    }
+
+    [Fact]
+    public void HelloWorldOpensAndLeavesLaterLinesToTheirReads()
+    {
+        string lines = Run();
+        Assert.StartsWith("Hello World|Using Console.Write|", lines);
+        Assert.Contains("|>>Go to Secondary School|", lines);
+        Assert.Contains("|:10 / 5 = 2|", lines);
     }
 
     [Fact]
@@ -36,7 +48,7 @@ public class ProgramTests
     [Fact]
     public void StringBuilderPrintsItsSentence()
     {
-        Assert.Contains("|This first sentence. My neme is Jorden end I live in Englend|", Run());
+        Assert.Contains("||String Builder|This first sentence. My neme is Jorden end I live in Englend|", Run());
     }
 
     [Fact]

@@ -521,11 +521,12 @@ namespace CS_Hello_World_
 
         static void Main(string[] args)
         {
-            // The sections run in this order. Conditionals and datatypes wait for console input,
-            // and Exceptions can end the program.
+            // The sections run in this order. InAndOut, Conditionals and datatypes wait for console
+            // input, and Exceptions can end the program.
+            InAndOut();
             Console.WriteLine("\nDateTime Dialogue");
             Datetime();
-            Console.WriteLine("znString Builder");
+            Console.WriteLine("\nString Builder");
             StringBuilding();
             Console.WriteLine("\nConditionals");
             Conditionals();
