@@ -123,6 +123,12 @@ public class ProgramTests
     }
 
     [Fact]
+    public void CastingKeepsTheWholePartAndWidensTheInt()
+    {
+        Assert.Contains(" cast to int : 5|Int to long : 42|Int to double : 42|Animal Class Stuff|", Run());
+    }
+
+    [Fact]
     public void AnimalClassStuffPrintsTheTypeName()
     {
         Assert.Contains("|Animal Class Stuff|Animal|Press enter to quit|", Run());

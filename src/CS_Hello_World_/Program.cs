@@ -314,6 +314,17 @@ namespace CS_Hello_World_
 
         private static void Casting()
         {
+            //Explicit cast (narrowing) drops the fraction
+            double someDouble = 5.99;
+            int castInt = (int)someDouble;
+            Console.WriteLine("Double {0} cast to int : {1}", someDouble, castInt);
+
+            //Implicit conversion (widening) needs no cast
+            int someInt = 42;
+            long someLong = someInt;
+            double widerDouble = someInt;
+            Console.WriteLine("Int to long : {0}", someLong);
+            Console.WriteLine("Int to double : {0}", widerDouble);
         }
 
         /*conditional logic*/
