@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using Xunit;
@@ -61,6 +62,13 @@ public class ProgramTests
     public void NonNumericAgeIsReadAsZero()
     {
         Assert.Contains("|>>Well I have no clue where you should go.|Don't work.|False|Infant|", Run(age: "old"));
+    }
+
+    [Fact]
+    public void DataTypesParseTheDoubleInACommaDecimalCulture()
+    {
+        CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
+        Assert.EndsWith("|Press enter to quit|", Run());
     }
 
     [Fact]

@@ -182,9 +182,8 @@ namespace CS_Hello_World_
             Console.WriteLine("Parasing (check source)");
             bool boolVal = bool.Parse("true");
             int intVal = int.Parse("100");
-            // Parsing uses the current culture, so "1.234" is read as a thousands value or fails
-            // where the decimal separator is a comma.
-            double doubleVal = double.Parse("1.234");
+            // The invariant culture reads "1.234" as 1.234 whatever the machine's culture.
+            double doubleVal = double.Parse("1.234", CultureInfo.InvariantCulture);
 
             /**********************************************************************************/
             Console.WriteLine("\n");
