@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.Reflection;
 using Xunit;
 
 /// <summary>
@@ -21,11 +20,6 @@ public class ProgramTests
         Console.SetIn(new StringReader("hi\n\n" + age + "\n\n" + divisor + "\n\n"));
         Console.SetOut(output);
         typeof(Animal).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
-        return Output();
-    }
-
-    private string Output()
-    {
         return output.ToString().Replace(Environment.NewLine, "|");
     }
 
@@ -108,12 +102,12 @@ public class ProgramTests
     }
 
     [Fact]
-    public void ZeroDivisorEndsTheProgramWithInnerException()
+    public void ZeroDivisorThrowsWithInnerExceptionAndTheProgramGoesOn()
     {
-        var ex = Assert.Throws<TargetInvocationException>(() => Run(divisor: "0"));
-        Assert.IsType<InvalidOperationException>(ex.InnerException);
-        Assert.IsType<DivideByZeroException>(ex.InnerException.InnerException);
-        Assert.Contains("|:\aCan't divide by 0.|DivideByZeroException|", Output());
+        string lines = Run(divisor: "0");
+        Assert.Contains("|:\aCan't divide by 0.|DivideByZeroException|", lines);
+        Assert.Contains("|Operation Failed : DivideByZeroException||For Loops :|", lines);
+        Assert.EndsWith("|Press enter to quit|", lines);
     }
 
     [Fact]

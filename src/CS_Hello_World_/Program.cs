@@ -531,8 +531,8 @@ namespace CS_Hello_World_
 
         static void Main(string[] args)
         {
-            // The sections run in this order. InAndOut, Conditionals and datatypes wait for console
-            // input, and Exceptions can end the program.
+            // The sections run in this order. InAndOut, Conditionals, datatypes and Exceptions wait
+            // for console input.
             InAndOut();
             Console.WriteLine("\nDateTime Dialogue");
             Datetime();
@@ -547,7 +547,15 @@ namespace CS_Hello_World_
             Console.WriteLine("Lists");
             Lists();
             Console.WriteLine("Exception Handling");
-            Exceptions();
+            try
+            {
+                Exceptions();
+            }
+            //Catch the thrown exception and read its inner exception
+            catch (InvalidOperationException ex)
+            {
+                Console.WriteLine("{0} : {1}", ex.Message, ex.InnerException.GetType().Name);
+            }
             Console.WriteLine("\nFor Loops :");
             loops(4);
             Console.WriteLine("\nMaths");
