@@ -9,8 +9,6 @@ using Xunit;
 /// </summary>
 public class ProgramTests
 {
-    private readonly StringWriter output = new StringWriter();
-
     /// <summary>
     /// Runs Main, typing "hi", Enter, Enter, the age, Enter, the divisor and Enter; lines come
     /// back joined by "|".
@@ -18,6 +16,7 @@ public class ProgramTests
     private string Run(string age = "12", string divisor = "5")
     {
         Console.SetIn(new StringReader("hi\n\n" + age + "\n\n" + divisor + "\n\n"));
+        var output = new StringWriter();
         Console.SetOut(output);
         typeof(Animal).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
         return output.ToString().Replace(Environment.NewLine, "|");
