@@ -131,10 +131,8 @@ namespace CS_Hello_World_
             // Both decimal operands use scale 28, the maximum, so the sum keeps decimal's full
             // precision instead of binary rounding.
             Console.WriteLine("DEC : PI + BigNum = {0}", decimalPi + bigNum);
-            // Setting all three 32-bit parts to -1 turns on every bit of the 96-bit mantissa. With
-            // scale 0 this gives decimal.MaxValue, 79228162514264337593543950335.
-            Console.WriteLine("Biggest decimal : {0}", new decimal(-1, -1, -1, false, 0));
-            Console.WriteLine("Smallest decimal : {0}", new decimal(-1, -1, -1, true, 0));
+            Console.WriteLine("Biggest decimal : {0}", Decimal.MaxValue);
+            Console.WriteLine("Smallest decimal : {0}", Decimal.MinValue);
 
             Console.WriteLine("\n");
             /**********************************************************************************/
