@@ -357,8 +357,8 @@ namespace CS_Hello_World_
             }
 
             //Ternary TRUE FALSE (a?b:c)
-            int school = userage < 16 ? 0 : 1;
-            Console.WriteLine(school != 0);
+            bool school = userage < 16 ? false : true;
+            Console.WriteLine(school);
 
             //Switch
             switch (userage)
